@@ -1,0 +1,7 @@
+namespace AeroWizard
+{
+	/// <summary>A page of a wizard</summary>
+	public class WizardPage
+	{
+	}
+}
